@@ -224,6 +224,7 @@ namespace Stubs
 		public int OpenResult { get; }
 		public string CheckHealthText { get; }
 		public bool Claimed { get; private set; }
+
 		public bool DeviceEnabled
 		{
 			get => deviceEnabled;
@@ -236,6 +237,7 @@ namespace Stubs
 				}
 			}
 		}
+
 		public bool FreezeEvents { get; set; }
 		public int OutputID { get; private set; }
 		public int ResultCode { get; }
