@@ -343,7 +343,7 @@ namespace OposPOSPrinter_1_5_Lib
 
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -54,7 +54,12 @@ namespace OposPOSPrinter_1_5_Lib
 			}
 		}
 
-		private void Finalize()
+		~_IOPOSPOSPrinterEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		private void Cleanup()
 		{
 			Monitor.Enter(this);
 			try

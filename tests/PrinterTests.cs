@@ -1,5 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using OposPOSPrinter_1_5_Lib;
 using Stubs;
 using Xunit;
@@ -117,5 +120,26 @@ public class PrinterTests
 		printer.SOOutputComplete(2);
 
 		Assert.Equal(0, calls);
+	}
+
+	[Fact]
+	public void APrinterObjectCollectedWithoutReleaseLetsGoOfItsSinks()
+	{
+		PosPrinterStandIn connectionPoint = new PosPrinterStandIn();
+		int calls = 0;
+		AddHandlerThroughAProviderLeftUnreleased(connectionPoint, () => calls++);
+		GC.Collect();
+		GC.WaitForPendingFinalizers();
+		connectionPoint.SOStatusUpdate(1);
+
+		Assert.Equal(0, calls);
+	}
+
+	[MethodImpl(MethodImplOptions.NoInlining)]
+	private static void AddHandlerThroughAProviderLeftUnreleased(PosPrinterStandIn connectionPoint, Action handler)
+	{
+		Type providerType = typeof(_IOPOSPOSPrinterEvents_Event).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+		_IOPOSPOSPrinterEvents_Event events = (_IOPOSPOSPrinterEvents_Event)Activator.CreateInstance(providerType, connectionPoint);
+		events.StatusUpdateEvent += Data => handler();
 	}
 }
