@@ -73,10 +73,8 @@ namespace OposPOSPrinter_1_5_Lib
 
 		private void Init()
 		{
-			IConnectionPoint ppCP = null;
 			Guid guid = new Guid(new byte[] { 83, 1, 185, 204, 30, 184, 210, 17, 171, 116, 0, 64, 5, 76, 55, 25 });
-			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out ppCP);
-			m_ConnectionPoint = ppCP;
+			m_ConnectionPointContainer.FindConnectionPoint(ref guid, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -90,9 +88,7 @@ namespace OposPOSPrinter_1_5_Lib
 					Init();
 				}
 				_IOPOSPOSPrinterEvents_SinkHelper sink = new _IOPOSPOSPrinterEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sink, out pdwCookie);
-				sink.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
 				sink.m_DirectIOEventDelegate = value;
 				m_aEventSinkHelpers.Add(sink);
 			}
@@ -154,9 +150,7 @@ namespace OposPOSPrinter_1_5_Lib
 					Init();
 				}
 				_IOPOSPOSPrinterEvents_SinkHelper sink = new _IOPOSPOSPrinterEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sink, out pdwCookie);
-				sink.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
 				sink.m_ErrorEventDelegate = value;
 				m_aEventSinkHelpers.Add(sink);
 			}
@@ -218,9 +212,7 @@ namespace OposPOSPrinter_1_5_Lib
 					Init();
 				}
 				_IOPOSPOSPrinterEvents_SinkHelper sink = new _IOPOSPOSPrinterEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sink, out pdwCookie);
-				sink.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
 				sink.m_OutputCompleteEventDelegate = value;
 				m_aEventSinkHelpers.Add(sink);
 			}
@@ -282,9 +274,7 @@ namespace OposPOSPrinter_1_5_Lib
 					Init();
 				}
 				_IOPOSPOSPrinterEvents_SinkHelper sink = new _IOPOSPOSPrinterEvents_SinkHelper();
-				int pdwCookie = 0;
-				m_ConnectionPoint.Advise(sink, out pdwCookie);
-				sink.m_dwCookie = pdwCookie;
+				m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
 				sink.m_StatusUpdateEventDelegate = value;
 				m_aEventSinkHelpers.Add(sink);
 			}
